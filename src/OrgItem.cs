@@ -1,0 +1,12 @@
+namespace WpfApplication1
+{
+    using Telerik.Windows.Controls.Diagrams.Extensions.ViewModels;
+
+    /// <summary>
+    /// Diagram node view model; Label holds the text shown for the person.
+    /// </summary>
+    public class OrgItem : HierarchicalNodeViewModel
+    {
+        public string Label { get; set; }
+    }
+}
