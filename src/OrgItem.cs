@@ -8,5 +8,13 @@ namespace WpfApplication1
     public class OrgItem : HierarchicalNodeViewModel
     {
         public string Label { get; set; }
+
+        /// <summary>
+        /// A shape shows its node by this text.
+        /// </summary>
+        public override string ToString()
+        {
+            return this.Label;
+        }
     }
 }
