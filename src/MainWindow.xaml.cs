@@ -96,7 +96,7 @@ namespace WpfApplication1
         /// </summary>
         private void SetUpConnectors()
         {
-            foreach (Telerik.Windows.Diagrams.Core.IConnection c in this.diagram.Connections)
+            foreach (IConnection c in this.diagram.Connections)
             {
                 // Root links attach bottom-to-top; all other links attach bottom-to-left to match
                 // the tip-over branches.
